@@ -12,6 +12,21 @@ namespace NordeTra
 			//
 			InitializeComponent();
 		}
+		public void Button1Click(object sender, EventArgs e)
+		{
+			// Shows the chosen image's path, which Convertisseur reads, and its preview.
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				textBox1.Text = openFileDialog1.FileName;
+				label4.Text = openFileDialog1.FileName;
+				pictureBox1.Image = new System.Drawing.Bitmap(openFileDialog1.FileName);
+			}
+		}
+		public void Button2Click(object sender, EventArgs e)
+		{
+			// Converts the chosen image.
+			Convertisseur();
+		}
 		public void Button3Click(object sender, EventArgs e)
 		{
 			// Ends the whole application.
@@ -20,21 +35,20 @@ namespace NordeTra
 		void Convertisseur()
 		{
 			System.Drawing.Bitmap img = new System.Drawing.Bitmap(label4.Text);
-            // The path base is everything before the last dot, so "C:\a\photo.png" with JPEG gives
-            // "C:\a\photo.jpg". A name with no dot makes LastIndexOf return -1 and Substring
-            // throw.
+            // The output is the original's path with its extension replaced, or added where it has
+            // none, so "C:\a\photo.png" with JPEG gives "C:\a\photo.jpg".
             if (Option1.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".bmp"), System.Drawing.Imaging.ImageFormat.Bmp);
             if (Option2.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             if (Option3.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".png", System.Drawing.Imaging.ImageFormat.Png);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".png"), System.Drawing.Imaging.ImageFormat.Png);
             if (Option4.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".gif"), System.Drawing.Imaging.ImageFormat.Gif);
             if (Option5.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".tiff", System.Drawing.Imaging.ImageFormat.Tiff);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".tiff"), System.Drawing.Imaging.ImageFormat.Tiff);
             if (Option6.Checked)
-                img.Save(textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(".")) + ".wmf", System.Drawing.Imaging.ImageFormat.Wmf);
+                img.Save(System.IO.Path.ChangeExtension(textBox1.Text, ".wmf"), System.Drawing.Imaging.ImageFormat.Wmf);
             img.Dispose();
             // Clears the preview after conversion.
             if (pictureBox1.Image != null)
