@@ -62,6 +62,18 @@ namespace NordeTra.Tests
 			return form;
 		}
 
+		// Picks a new image at path, chooses the format and keep or delete, and converts it.
+		static void Convert(string path, string option, string copie)
+		{
+			using (Form form = ShowPicked(path))
+			{
+				Find<RadioButton>(form, option).Checked = true;
+				Find<RadioButton>(form, copie).Checked = true;
+				Find<Button>(form, "button2").PerformClick();
+				Assert.Null(Find<PictureBox>(form, "pictureBox1").Image);
+			}
+		}
+
 		[Fact]
 		public void StartShowsTheFormWithItsIconAndPictureButtons()
 		{
@@ -97,12 +109,7 @@ namespace NordeTra.Tests
 		public void ConvertAddsTheExtensionToANameWithNoDotAndKeepsTheOriginal()
 		{
 			string path = Path.Combine(Folder("v1.2"), "plain");
-			using (Form form = ShowPicked(path))
-			{
-				Find<RadioButton>(form, "Option4").Checked = true;
-				Find<Button>(form, "button2").PerformClick();
-				Assert.Null(Find<PictureBox>(form, "pictureBox1").Image);
-			}
+			Convert(path, "Option4", "Copie1");
 			using (Image converted = Image.FromFile(path + ".gif"))
 				Assert.Equal(ImageFormat.Gif, converted.RawFormat);
 			Assert.True(File.Exists(path));
@@ -113,15 +120,14 @@ namespace NordeTra.Tests
 		{
 			string folder = Folder("delete");
 			string path = Path.Combine(folder, "photo.png");
-			using (Form form = ShowPicked(path))
-			{
-				Find<RadioButton>(form, "Option2").Checked = true;
-				Find<RadioButton>(form, "Copie2").Checked = true;
-				Find<Button>(form, "button2").PerformClick();
-			}
+			Convert(path, "Option2", "Copie2");
 			using (Image converted = Image.FromFile(Path.Combine(folder, "photo.jpg")))
 				Assert.Equal(ImageFormat.Jpeg, converted.RawFormat);
 			Assert.False(File.Exists(path));
+
+			// Converted to its own format, the new file has the original's path and stays.
+			Convert(path, "Option3", "Copie2");
+			Assert.True(File.Exists(path));
 		}
 
 		// EndApp ends the whole process, so the program runs in a child process, started as
