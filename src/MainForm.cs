@@ -67,7 +67,7 @@ namespace NordeTra
             // Deletes the original only after the new file is written and the source bitmap is
             // disposed; a Bitmap built from a path keeps that file locked until disposed. Not when the
             // new file took the original's own path (same format), as that would delete the only copy.
-            if (Copie2.Checked == true && sortie != textBox1.Text)
+            if (Copie2.Checked && sortie != textBox1.Text)
                 Microsoft.VisualBasic.FileSystem.Kill(textBox1.Text);
 		}
 	}
